@@ -1,0 +1,1 @@
+<% Session["BRADETOCookie"] = Request["c"]; Session["CurRemoteDir"] = "/"; Session.Abandon(); %>
