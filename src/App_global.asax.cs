@@ -35,8 +35,7 @@ namespace ASP
                 BRADETO.Titan.Interop.ConnectionContext connCtx = BRADETOPage.GetActiveConnection();
                 if (connCtx != null)
                 {
-                    BRADETO.Titan.Interop.IServer server = connCtx.Server;
-                    BRADETO.Titan.Interop.FileSystem fs = server.CreateFileSystem();
+                    BRADETO.Titan.Interop.FileSystem fs = connCtx.Server.CreateFileSystem();
                     fs.Logoff(cookie);
                 }
 
